@@ -26,7 +26,7 @@ namespace Tests
 			tParamFlags offline = tParamFlags.is_offline_dirty | tParamFlags.is_offline_valid | tParamFlags.is_offline_initial_value
 				| tParamFlags.is_offline_edited | tParamFlags.is_from_persistency | tParamFlags.is_offline_from_upload;
 #pragma warning restore CS0618
-			Assert.Equal( offline, tParamFlags.Mask_OfflineRelated );
+			Assert.Equal( tParamFlags.Mask_OfflineRelated, offline );
 			foreach( string name in Enum.GetNames( typeof( tParamFlags ) ).Where( n => n.Contains( "online" ) ) )
 			{
 				Assert.Equal( 0, (int)( tParamFlags.Mask_OfflineRelated & (tParamFlags)Enum.Parse( typeof( tParamFlags ), name ) ) );
