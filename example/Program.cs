@@ -149,9 +149,10 @@ namespace Example
 				: new UnsignedInteger4Value( Convert.ToUInt32( value ) );
 			tlo.Flags[(int)idx] = idx == eOnOfflineIdx.Offline ? tParamFlags.is_offline_edited : tParamFlags.is_online_edited;
 			callback( tlo.Values[(int)idx], tlo.Flags[(int)idx], item, idx );
-			TriggerObserve( item, idx, out tAttributeFlags attrFlags, out tParamFlags paramFlags );
-			observers.TryGetValue( ( item, idx ), out tObserverCallBack observing );
-			observing?.Invoke( tlo.Values[(int)idx], attrFlags, paramFlags, item, idx );
+			if( observers.TryGetValue( ( item, idx ), out tObserverCallBack observing ) && observing != null )
+			{
+				TriggerObserve( item, idx, observing, out _, out _ );
+			}
 
 			if( tlo.Name == HostTLOs.TLONameRequestDatasetInitialization )
 			{
