@@ -159,8 +159,10 @@ namespace Example
 				// each Initialize bit of the request is the IsInitialized bit of the state, each Release bit the one above it
 				short state = GetTLOId( HostTLOs.TLONameDatasetInitializationState );
 				uint request = Convert.ToUInt32( value );
+				const uint initialize = (uint)( HostTLOs.eRequestDatasetInitialization.InitializeOnline | HostTLOs.eRequestDatasetInitialization.InitializeOffline );
+				const uint release = (uint)( HostTLOs.eRequestDatasetInitialization.ReleaseOnline | HostTLOs.eRequestDatasetInitialization.ReleaseOffline );
 				uint current = ( (IAttrValueUnsignedInteger4)tlos[state - 1].Values[(int)idx] ).GetValue();
-				ValueMenuItemSetValue( GetTLOAttributeId( state, eTLOAttributeIdx.attr_Variable_value ), idx, ( current | ( request & 0x05 ) ) & ~( ( request & 0x0A ) >> 1 ), callback );
+				ValueMenuItemSetValue( GetTLOAttributeId( state, eTLOAttributeIdx.attr_Variable_value ), idx, ( current | ( request & initialize ) ) & ~( ( request & release ) >> 1 ), callback );
 			}
 		}
 
