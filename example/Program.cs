@@ -145,7 +145,7 @@ namespace Example
 		{
 			Tlo tlo = tlos[item / 0x10000 - 1];
 			tlo.Values[(int)idx] = tlo.Values[(int)idx] is IAttrValueReal4
-				? (IAttrValueSingleValueBase)new Real4Value( Convert.ToSingle( value ) )
+				? new Real4Value( Convert.ToSingle( value ) )
 				: new UnsignedInteger4Value( Convert.ToUInt32( value ) );
 			tlo.Flags[(int)idx] = idx == eOnOfflineIdx.Offline ? tParamFlags.is_offline_edited : tParamFlags.is_online_edited;
 			callback( tlo.Values[(int)idx], tlo.Flags[(int)idx], item, idx );
