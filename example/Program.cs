@@ -216,8 +216,8 @@ namespace Example
 			}
 
 			short upper = table.GetTLOId( "UPPER_RANGE_VALUE" );
-			int value = table.GetTLOAttributeId( upper, eTLOAttributeIdx.attr_Variable_value );
-			Console.WriteLine( $"2. UPPER_RANGE_VALUE is TLO {upper}, its value attribute id {value}" );
+			int valueAttribute = table.GetTLOAttributeId( upper, eTLOAttributeIdx.attr_Variable_value );
+			Console.WriteLine( $"2. UPPER_RANGE_VALUE is TLO {upper}, its value attribute id {valueAttribute}" );
 
 			short missing = table.GetTLOId( "LOWER_RANGE_VALUE" );
 			if( missing == eTLOIdx_constPart.noTLOIdx )
@@ -225,11 +225,11 @@ namespace Example
 				Console.WriteLine( $"3. LOWER_RANGE_VALUE: TLO id {missing} is noTLOIdx, the driver has no such variable" );
 			}
 
-			IAttributeValueBase current = observe.StartObserve( value, eOnOfflineIdx.Offline, OnObserve, out tAttributeFlags attrFlags, out tParamFlags paramFlags );
+			IAttributeValueBase current = observe.StartObserve( valueAttribute, eOnOfflineIdx.Offline, OnObserve, out tAttributeFlags attrFlags, out tParamFlags paramFlags );
 			Console.WriteLine( $"4. observing offline: {( (IAttrValueReal4)current ).GetValue()}, {attrFlags}, {paramFlags}" );
 
 			Console.WriteLine( "5. set offline value to 250.5" );
-			control.ValueMenuItemSetValue( value, eOnOfflineIdx.Offline, 250.5f, OnSet );
+			control.ValueMenuItemSetValue( valueAttribute, eOnOfflineIdx.Offline, 250.5f, OnSet );
 
 			Console.WriteLine( "6. request InitializeOffline" );
 			short request = table.GetTLOId( HostTLOs.TLONameRequestDatasetInitialization );
@@ -239,9 +239,9 @@ namespace Example
 			Console.WriteLine( $"   dataset state: {(HostTLOs.eDatasetInitializationState)( (IAttrValueUnsignedInteger4)stateValue ).GetValue()}" );
 
 			Console.WriteLine( "7. StopObserve, then set offline value to 300" );
-			observe.StopObserve( value, eOnOfflineIdx.Offline, OnObserve );
+			observe.StopObserve( valueAttribute, eOnOfflineIdx.Offline, OnObserve );
 			int before = observed;
-			control.ValueMenuItemSetValue( value, eOnOfflineIdx.Offline, 300f, OnSet );
+			control.ValueMenuItemSetValue( valueAttribute, eOnOfflineIdx.Offline, 300f, OnSet );
 			Console.WriteLine( $"   observer callbacks since StopObserve: {observed - before}" );
 		}
 	}
